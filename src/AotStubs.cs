@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// hidden inherited members and missing XML documentation.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method carries its own Preserve as well, so its body is kept along with every

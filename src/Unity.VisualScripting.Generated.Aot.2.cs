@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// carries the attribute, so the references inside every stub survive stripping on their own,
 	/// even though nothing in the build calls them directly.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub is named after the type a graph used and the operator it called. The body
