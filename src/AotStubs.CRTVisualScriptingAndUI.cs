@@ -28,7 +28,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// statically. Every stub in this class resolves to that same operator, whatever type
 			// its name mentions. The name only records which graph member the stub keeps
 			// reachable.
-			var _ = left != right;
+			_ = left != right;
 
 			// The invoker is built with a default argument and never kept. It exists so the
 			// ahead-of-time compiler emits code for this exact closed generic type:
@@ -59,7 +59,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The cast calls UnityEngine.Object's implicit conversion to bool, the existence test
 			// a graph applies to an object. With the null default it yields false. The result is
 			// discarded because only the reference to the conversion matters.
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			// The conversion uses a different generic shape from the comparisons: one Object in
 			// and bool out. It therefore needs its own invoker instantiation, and the comparison
@@ -77,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Unity's equality operator treats a destroyed object as equal to null, unlike plain
 			// reference equality, so graphs need this operator and not object.Equals. Two null
 			// defaults compare equal here, and the result is discarded.
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BrewedInk_CRT_CRTDataObject_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BrewedInk_CRT_CRTDemoBehaviour_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -147,7 +147,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -159,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BrewedInk_CRT_CRTRenderSettingsObject_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimelinePreferences_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimelineProjectSettings_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -331,7 +331,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -366,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -459,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -483,7 +483,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -498,7 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -510,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -557,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -568,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Graphic_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -592,7 +592,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -615,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -627,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -638,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Image_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -650,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_InputField_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -685,7 +685,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -697,7 +697,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left != right;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);
@@ -712,7 +712,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
 		{
 			UnityEngine.Object value = default;
-			bool _ = (bool)value;
+			_ = (bool)value;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value);
@@ -724,7 +724,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = default;
 			UnityEngine.Object right = default;
-			var _ = left == right;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, left, right);

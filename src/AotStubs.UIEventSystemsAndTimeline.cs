@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Writing the operator directly makes the linker keep UnityEngine.Object's inequality
 			// operator, which is the one this type inherits; ToggleGroup declares no operator of
 			// its own.
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			// The invoker is built with a null method only to make the AOT compiler emit code for
 			// this generic instantiation; it is not meant to be invoked.
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The bool conversion is Unity's alive test. A destroyed object can still be a
 			// non-null reference, yet it converts to false, so graphs rely on this operator rather
 			// than a plain null check.
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			// The generic arguments must match the operator's signature exactly (Object in, bool
 			// out), or a different instantiation would be preserved and the one graphs need would
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality on UnityEngine.Object compares engine identity. A destroyed object compares
 			// equal to null, which is why this operator has to be kept rather than replaced by
 			// reference equality.
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Same pattern as the inequality stub. Every stub must reference both Invoke overloads
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Every component type in this file resolves to the same UnityEngine.Object operators.
 			// Each still gets its own stub because the graph tooling looks them up by the
 			// declaring type name.
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -392,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -492,7 +492,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			// BaseInputModule and its subclasses each need their own stubs. Preserving the base
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -544,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -560,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -577,7 +577,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -627,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -660,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			// The raycaster stubs matter for event handling in graphs that check whether a
@@ -679,7 +679,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -696,7 +696,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -712,7 +712,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -729,7 +729,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -746,7 +746,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -762,7 +762,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -779,7 +779,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -796,7 +796,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -812,7 +812,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -829,7 +829,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -846,7 +846,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -864,7 +864,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			// Timeline assets and tracks are ScriptableObjects, not components, but they derive
 			// from UnityEngine.Object and share the same alive and equality semantics.
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -881,7 +881,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -898,7 +898,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -916,7 +916,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			// Playable assets can be destroyed or unloaded while a graph still holds a reference
 			// to them. The bool conversion reports that state where a reference check would not.
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);
@@ -933,7 +933,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -950,7 +950,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -968,7 +968,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			// AnimationTrack gets only the implicit stub in this part of the class. Its equality
 			// stubs would follow the same pattern, with two Object arguments.
-			var result = (bool)arg0;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool >(null);
 			invoker.Invoke(null, arg0);

@@ -36,10 +36,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             // The comparison binds to the operator declared on UnityEngine.Object, which also
-            // treats a destroyed object as equal to null. With both operands null, r0 is true. The
+            // treats a destroyed object as equal to null. With both operands null, it is true. The
             // result is discarded because the line only has to reference the operator so it
             // survives stripping.
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             // The invoker's type arguments list the operand types first and the result type last,
             // here two UnityEngine.Object operands giving bool. Ahead-of-time builds cannot create
             // a closed generic type at run time, so this exact instantiation has to appear in
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             // Inequality of two null operands gives false, the negation of the equality stub's
             // result.
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             // Inequality shares its invoker type with equality, since both take two
             // UnityEngine.Object operands and return bool. Only the operator reference differs
             // between the two stubs.
@@ -76,8 +76,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             // The explicit cast binds UnityEngine.Object's implicit bool operator, the truth test
             // a graph uses on an object reference. It yields false for null and for a destroyed
-            // object, so r0 is false here.
-            var r0 = (bool)a0;
+            // object, so it is false here.
+            _ = (bool)a0;
             // One operand and a bool result give a two-argument invoker type. This is a separate
             // closed type from the three-argument one in the equality stubs, and each needs its
             // own instantiation.
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerMovement_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void playSound_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void sceneChange_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -176,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ChatController_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DropdownSample_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -241,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EnvMapAnimator_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -267,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_DigitValidator_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PhoneNumberValidator_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_TextEventHandler_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark01_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -384,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -393,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark02_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark03_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark04_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_CameraController_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_ObjectSpin_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -514,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_ShaderPropAnimator_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 != a1;
+            _ = a0 != a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
@@ -557,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_SimpleScript_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
-            var r0 = (bool)a0;
+            _ = (bool)a0;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0); d0.Invoke(null);
         }
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
-            var r0 = a0 == a1;
+            _ = a0 == a1;
             var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d0.Invoke(null, a0, a1); d0.Invoke(null);
         }
