@@ -45,10 +45,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // a closed generic type at run time, so this exact instantiation has to appear in
             // compiled code before a graph can call the operator through it. Reordering or
             // changing the type arguments would preserve a different type and leave this one out.
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The two calls have different argument counts and so reach different Invoke
             // overloads. Keeping both means each overload is compiled for these type arguments.
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void movie_op_Inequality() 
@@ -61,8 +61,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // Inequality shares its invoker type with equality, since both take two
             // UnityEngine.Object operands and return bool. Only the operator reference differs
             // between the two stubs.
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         /// <summary>
         /// From here each type has three stubs: truth test, equality and inequality. The movie
@@ -81,8 +81,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // One operand and a bool result give a two-argument invoker type. This is a separate
             // closed type from the three-argument one in the equality stubs, and each needs its
             // own instantiation.
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MusicControl_op_Equality() 
@@ -90,8 +90,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MusicControl_op_Inequality() 
@@ -99,16 +99,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void PlayerMovement_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void PlayerMovement_op_Equality() 
@@ -116,8 +116,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void PlayerMovement_op_Inequality() 
@@ -125,16 +125,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void playSound_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void playSound_op_Equality() 
@@ -142,8 +142,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void playSound_op_Inequality() 
@@ -151,16 +151,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void sceneChange_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void sceneChange_op_Equality() 
@@ -168,8 +168,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void sceneChange_op_Inequality() 
@@ -177,8 +177,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         /// <summary>
         /// The stubs from here on repeat the same three-part pattern for more types. They bind the
@@ -190,8 +190,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ChatController_op_Equality() 
@@ -199,8 +199,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ChatController_op_Inequality() 
@@ -208,16 +208,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void DropdownSample_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void DropdownSample_op_Equality() 
@@ -225,8 +225,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void DropdownSample_op_Inequality() 
@@ -234,16 +234,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void EnvMapAnimator_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void EnvMapAnimator_op_Equality() 
@@ -251,8 +251,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void EnvMapAnimator_op_Inequality() 
@@ -260,16 +260,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_DigitValidator_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_DigitValidator_op_Equality() 
@@ -277,8 +277,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_DigitValidator_op_Inequality() 
@@ -286,16 +286,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Equality() 
@@ -303,8 +303,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Inequality() 
@@ -312,16 +312,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Equality() 
@@ -329,8 +329,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Inequality() 
@@ -338,8 +338,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         /// <summary>
         /// Benchmark01 and Benchmark01_UGUI are separate types and get separate stubs, even though
@@ -350,8 +350,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark01_op_Equality() 
@@ -359,8 +359,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark01_op_Inequality() 
@@ -368,16 +368,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark01_UGUI_op_Equality() 
@@ -385,8 +385,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark01_UGUI_op_Inequality() 
@@ -394,16 +394,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark02_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark02_op_Equality() 
@@ -411,8 +411,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark02_op_Inequality() 
@@ -420,16 +420,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark03_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark03_op_Equality() 
@@ -437,8 +437,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark03_op_Inequality() 
@@ -446,16 +446,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark04_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark04_op_Equality() 
@@ -463,8 +463,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_Benchmark04_op_Inequality() 
@@ -472,16 +472,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_CameraController_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_CameraController_op_Equality() 
@@ -489,8 +489,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_CameraController_op_Inequality() 
@@ -498,16 +498,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_ObjectSpin_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_ObjectSpin_op_Equality() 
@@ -515,8 +515,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_ObjectSpin_op_Inequality() 
@@ -524,16 +524,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_ShaderPropAnimator_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_ShaderPropAnimator_op_Equality() 
@@ -541,8 +541,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_ShaderPropAnimator_op_Inequality() 
@@ -550,16 +550,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 != a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_SimpleScript_op_Implicit() 
         {
             UnityEngine.Object a0 = null;
             _ = (bool)a0;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_Examples_SimpleScript_op_Equality() 
@@ -567,8 +567,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = null;
             UnityEngine.Object a1 = null;
             _ = a0 == a1;
-            var d0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            d0.Invoke(null, a0, a1); d0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a0, a1); invoker.Invoke(null);
         }
     }
 }
